@@ -163,6 +163,7 @@ namespace FendeZa
 			this.tabControl1.Controls.Add(this.tabTest);
 			this.tabControl1.Controls.Add(this.tabCorrect);
 			this.tabControl1.Controls.Add(this.tabHelp);
+			this.tabControl1.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
 			this.tabControl1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.tabControl1.HotTrack = true;
 			this.tabControl1.Location = new System.Drawing.Point(0, 27);

@@ -69,7 +69,7 @@ namespace FendeZa
 //***********************************************************************************************************
 		public void DetermineIfRegistered()
 		{
-			sRegFile = sDataPath + "\\PBSReg";
+			sRegFile = sDataPath + Path.DirectorySeparatorChar + "PBSReg";
 		    if (!System.IO.File.Exists(sRegFile))
 		    {
 				String rstr = "Inst=" + randm.Next(1, 99999);
@@ -179,7 +179,7 @@ namespace FendeZa
 
 			// Directories of my Spelling Groups
 
-		    dirs = Directory.GetDirectories(sDataPath + "\\", "*", System.IO.SearchOption.AllDirectories);
+		    dirs = Directory.GetDirectories(sDataPath + Path.DirectorySeparatorChar, "*", System.IO.SearchOption.AllDirectories);
 
 			for (int jj = 0;jj < dirs.Count();jj++)
 			{
@@ -188,7 +188,7 @@ namespace FendeZa
 		    	while (i1 > 0)
 		    	{
 	    			--i1;
-		    		if (dirs[jj].Substring(i1,1) == "\\")
+		    		if (dirs[jj].Substring(i1,1) == Path.DirectorySeparatorChar.ToString())
 		    		{
 		    			i = i1;
 		    			i1 = - 1;
@@ -203,7 +203,7 @@ namespace FendeZa
 			foreach (SpellGroup sg in spellFileArray)
 			{
 	// Directories of my Spelling files
-		    	string[] files = Directory.GetFiles(sDataPath + "\\" + sg.GroupName);
+		    	string[] files = Directory.GetFiles(sDataPath + Path.DirectorySeparatorChar + sg.GroupName);
 				for (Int32 jj = 0;jj < files.Count();jj++)
 				{
 					i1 = files[jj].Length;
@@ -211,7 +211,7 @@ namespace FendeZa
 			    	while(i1 > 0)
 			    	{
 			    		--i1;
-			    		if (files[jj].Substring(i1,1) == "\\")
+			    		if (files[jj].Substring(i1,1) == Path.DirectorySeparatorChar.ToString())
 			    		{
 			    			i = i1;
 			    			i1 = -1;
@@ -304,7 +304,7 @@ namespace FendeZa
 			btnTestSpellRedisplay.Visible = false;
 			this.txtTestSpellWord.Enabled = false;
 			this.txtTestSpellWord.Visible = false;
-			tmrLearnWord.Interval = 3000;
+			tmrNewWord.Interval = 3000;
 			tmrNewWord.Enabled = true;
 		}
 
@@ -333,7 +333,7 @@ namespace FendeZa
 					{
 						if (!cbxTestMute.Checked)
 						{
-							PlayFile("T_well_done.wma");
+							PlayFile("Sounds\\T_well_done.wma");
 							System.Threading.Thread.Sleep(3000);
 						}
 						MessageBox.Show("Well done! You have successfully completed the selected list." + Environment.NewLine + Environment.NewLine + "                             Press OK to continue.", "Congratulations!", MessageBoxButtons.OK);
@@ -479,8 +479,8 @@ namespace FendeZa
 						else
 						{
 							this.txtWrite5.BackColor = System.Drawing.Color.Wheat;
+							MessageBox.Show("Well done! You have learned a new word." + Environment.NewLine + Environment.NewLine + "              Press OK to continue.", "Congratulations!", MessageBoxButtons.OK);
 						}
-						MessageBox.Show("Well done! You have learned a new word." + Environment.NewLine + Environment.NewLine + "              Press OK to continue.", "Congratulations!", MessageBoxButtons.OK);
 						break;
 				}
 				iSentenceCount += 1;
@@ -925,7 +925,7 @@ namespace FendeZa
 			{
 				this.listBox1.Items.Clear();
 				String line;
-		    	System.IO.StreamReader file = new System.IO.StreamReader(sDataPath + "\\" + treeView1.SelectedNode.Parent.Text + "\\" + treeView1.SelectedNode.Text);
+		    	System.IO.StreamReader file = new System.IO.StreamReader(sDataPath + Path.DirectorySeparatorChar + treeView1.SelectedNode.Parent.Text + Path.DirectorySeparatorChar + treeView1.SelectedNode.Text);
 		    	while ((line = file.ReadLine()) != null)
 		    	{
 		        		listBox1.Items.Add(line);
@@ -972,7 +972,7 @@ namespace FendeZa
 			{
 				Process p = new Process();
 				p.StartInfo.FileName = "Notepad";
-				p.StartInfo.Arguments = ("\"" + sDataPath + "\\" + treeView1.SelectedNode.Parent.Text + "\\" + treeView1.SelectedNode.Text + "\"");
+				p.StartInfo.Arguments = ("\"" + sDataPath + Path.DirectorySeparatorChar + treeView1.SelectedNode.Parent.Text + Path.DirectorySeparatorChar + treeView1.SelectedNode.Text + "\"");
 				p.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
 				p.Start();
 				p.WaitForExit();
@@ -993,15 +993,15 @@ namespace FendeZa
 			p.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
 			if(treeView1.SelectedNode == null)
 			{
-				p.StartInfo.WorkingDirectory = (sDataPath + "\\");
+				p.StartInfo.WorkingDirectory = (sDataPath + Path.DirectorySeparatorChar);
 			}
 			else if(treeView1.SelectedNode.Parent == null)
 			{
-				p.StartInfo.WorkingDirectory = (sDataPath + "\\" + treeView1.SelectedNode.Text + "\\");
+				p.StartInfo.WorkingDirectory = (sDataPath + Path.DirectorySeparatorChar + treeView1.SelectedNode.Text + Path.DirectorySeparatorChar);
 			}
 			else
 			{
-				p.StartInfo.WorkingDirectory = (sDataPath + "\\" + treeView1.SelectedNode.Parent.Text + "\\");
+				p.StartInfo.WorkingDirectory = (sDataPath + Path.DirectorySeparatorChar + treeView1.SelectedNode.Parent.Text + Path.DirectorySeparatorChar);
 			}
 			p.StartInfo.UseShellExecute = false;
 			p.Start();
@@ -1026,7 +1026,7 @@ namespace FendeZa
 		    	return;
 		    }
 			printDocument1.PrinterSettings.PrinterName = printDialog1.PrinterSettings.PrinterName;
-			fileToPrint = new System.IO.StreamReader(sDataPath + "\\" + treeView1.SelectedNode.Parent.Text + "\\" + treeView1.SelectedNode.Text);
+			fileToPrint = new System.IO.StreamReader(sDataPath + Path.DirectorySeparatorChar + treeView1.SelectedNode.Parent.Text + Path.DirectorySeparatorChar + treeView1.SelectedNode.Text);
 			printFont = new Font("Arial", 10);
 		      
 				
@@ -1115,7 +1115,7 @@ namespace FendeZa
 				DialogResult result = MessageBox.Show("Do you really want to Delete " + treeView1.SelectedNode.Parent.Text + "\\" + treeView1.SelectedNode.Text, "Delete Confirmation", MessageBoxButtons.OKCancel);
 				if (result == DialogResult.OK)
 				{
-					System.IO.File.Delete(sDataPath + "\\" + treeView1.SelectedNode.Parent.Text + "\\" + treeView1.SelectedNode.Text);
+					System.IO.File.Delete(sDataPath + Path.DirectorySeparatorChar + treeView1.SelectedNode.Parent.Text + Path.DirectorySeparatorChar + treeView1.SelectedNode.Text);
 				}
 				ResetTreeView();
 			}
@@ -1346,7 +1346,7 @@ namespace FendeZa
 				}
 			}
 			DateTime dt = DateTime.Today;
-			String sTodayFile = sDataPath + "\\Z Habit Patterns\\HabitPatterns " + string.Format("{0:yyMMdd}", dt) + ".txt";
+			String sTodayFile = sDataPath + Path.DirectorySeparatorChar + "Z Habit Patterns" + Path.DirectorySeparatorChar + "HabitPatterns " + string.Format("{0:yyMMdd}", dt) + ".txt";
 			if(!System.IO.File.Exists(sTodayFile))
 		    {
 		    	System.IO.File.WriteAllText(sTodayFile,sTmp);
@@ -2127,7 +2127,7 @@ namespace FendeZa
 			}
 			else
 			{
-				txtCorrectOldWay1.BackColor = System.Drawing.Color.White;
+				txtCorrectDifference.BackColor = System.Drawing.Color.White;
 			}
 		}
 
