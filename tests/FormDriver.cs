@@ -84,9 +84,8 @@ namespace FendeZa.Tests
 
 		public void Enter(String textBox, String text)
 		{
-			TextBox tb = Get<TextBox>(textBox);
-			tb.Text = text;
-			typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tb, new Object[] { new KeyEventArgs(Keys.Enter) });
+			Get<TextBox>(textBox).Text = text;
+			Type(textBox, Keys.Enter);
 			Application.DoEvents();
 		}
 
@@ -129,19 +128,22 @@ namespace FendeZa.Tests
 			return null;
 		}
 
-		public void Restart()
+		private void CloseForm()
 		{
 			Answers["Closing Program"] = DialogResult.OK;
 			Form.Close();
 			Form.Dispose();
+		}
+
+		public void Restart()
+		{
+			CloseForm();
 			Start();
 		}
 
 		public void Dispose()
 		{
-			Answers["Closing Program"] = DialogResult.OK;
-			Form.Close();
-			Form.Dispose();
+			CloseForm();
 			watcher.Dispose();
 			Console.SetOut(console);
 			Directory.SetCurrentDirectory(Path.GetTempPath());
