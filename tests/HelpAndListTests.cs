@@ -8,7 +8,7 @@ using Xunit;
 
 namespace FendeZa.Tests
 {
-	// Jobs 2, 10 to 14, 16 and 17: help pages and links, registration, the word-list buttons, print, tabs and closing
+	// Help pages and links, registration, the word-list buttons, print, tabs and closing
 	public class HelpAndListTests
 	{
 		[Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace FendeZa.Tests
 {
-	// Jobs 5 to 9 and 15: the Learn, Test and Correct sessions, Redisplay, Quit and the sound prompts
+	// The Learn, Test and Correct sessions, Redisplay, Quit and the sound prompts
 	public class SessionTests
 	{
 		[Fact]

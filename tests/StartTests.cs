@@ -6,7 +6,7 @@ using Xunit;
 
 namespace FendeZa.Tests
 {
-	// Jobs 1, 3 and 4: the start, the Word Lists tree and picking a list
+	// The start, the Word Lists tree and picking a list
 	public class StartTests
 	{
 		[Fact]
