@@ -311,7 +311,7 @@ namespace FendeZa
 //***********************************************************************************************************
 		private void OnKeyDownTestWord(object sender, KeyEventArgs e)
 		{
-			if (e.KeyValue == 13)
+			if (e.KeyCode == Keys.Enter)
 			{
 				e.Handled = true;
 				if (txtTestSpellWord.Text.ToUpper() == lblTestWord.Text.ToUpper())
@@ -404,7 +404,7 @@ namespace FendeZa
 //***********************************************************************************************************
 		private void OnKeyDownTextWrite(object sender, KeyEventArgs e)
 		{
-			if (e.KeyValue == 13)
+			if (e.KeyCode == Keys.Enter)
 			{
 				Player.Ctlcontrols.stop();
 				lblStatus.Text = "";
@@ -571,7 +571,7 @@ namespace FendeZa
 //***********************************************************************************************************
 		private void OnKeyDownLearnWord(object sender, KeyEventArgs e)
 		{
-			if (e.KeyValue == 13)
+			if (e.KeyCode == Keys.Enter)
 			{
 				Player.Ctlcontrols.stop();
 				if (txtLearnSpellWord.Text.ToUpper() == lblLearnWord.Text.ToUpper())
@@ -695,7 +695,7 @@ namespace FendeZa
 //***********************************************************************************************************
 		private void OnKeyDownCorrectWrite(object sender, KeyEventArgs e)
 		{
-			if (e.KeyValue == 13)
+			if (e.KeyCode == Keys.Enter)
 			{
 				switch (iSentenceCount)
 				{
@@ -1770,7 +1770,7 @@ namespace FendeZa
 //***********************************************************************************************************
 		private void txtRegCode_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.KeyValue == 13)
+			if (e.KeyCode == Keys.Enter)
 			{
 				Int32 entryrego;
 				try
@@ -1947,7 +1947,7 @@ namespace FendeZa
 		private void txtCorrectOldWayX_KeyDown(object sender, KeyEventArgs e)
 		{
 			TextBox tb = sender as TextBox;
-			if (e.KeyValue == 13)
+			if (e.KeyCode == Keys.Enter)
 			{
 				Player.Ctlcontrols.stop();
 				if (tb.Text == lblCorrectWord.Text )
@@ -2037,7 +2037,7 @@ namespace FendeZa
 		private void txtCorrectNewWayX_KeyDown(object sender, KeyEventArgs e)
 		{
 			TextBox tb = sender as TextBox;
-			if (e.KeyValue == 13)
+			if (e.KeyCode == Keys.Enter)
 			{
 				if (tb.Text == lblCorrectWord.Text)
 				{
@@ -2082,7 +2082,7 @@ namespace FendeZa
 //***********************************************************************************************************
 		private void txtCorrectDifference_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.KeyValue == 13)
+			if (e.KeyCode == Keys.Enter)
 			{
 				if (this.txtCorrectDifference.Text == "")
 				{
