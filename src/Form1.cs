@@ -1369,8 +1369,7 @@ namespace FendeZa
 		private void btnIntroduction_Click(object sender, EventArgs e)
 		{
 			ResetRtxt();
-			String sata = global::FendeZa.Resource1.Introduction;
-			rtxtIntroduction.Rtf = sata;
+			rtxtIntroduction.Rtf = global::FendeZa.Resource1.Introduction;
 			rtxtIntroduction.DetectUrls = true;
 			rtxtIntroduction.Enabled = true;
 			rtxtIntroduction.Visible = true;
@@ -1380,8 +1379,7 @@ namespace FendeZa
 		private void btnOldWayNewWay_Click(object sender, EventArgs e)
 		{
 			ResetRtxt();
-			String sata = global::FendeZa.Resource1.OldWayNewWay;
-			rtxtOldWayNewWay.Rtf = sata;
+			rtxtOldWayNewWay.Rtf = global::FendeZa.Resource1.OldWayNewWay;
 			rtxtOldWayNewWay.DetectUrls = true;
 			rtxtOldWayNewWay.Enabled = true;
 			rtxtOldWayNewWay.Visible = true;
@@ -1391,8 +1389,7 @@ namespace FendeZa
 		private void btnRegistration_Click(object sender, EventArgs e)
 		{
 			ResetRtxt();
-			String sata = global::FendeZa.Resource1.Registration;
-			rtxtRegistration.Rtf = sata;
+			rtxtRegistration.Rtf = global::FendeZa.Resource1.Registration;
 			rtxtRegistration.DetectUrls = true;
 			rtxtRegistration.Enabled = true;
 			rtxtRegistration.Visible = true;
@@ -1402,8 +1399,7 @@ namespace FendeZa
 		private void btnWordLists_Click(object sender, EventArgs e)
 		{
 			ResetRtxt();
-			String sata = global::FendeZa.Resource1.WordLists;
-			rtxtWordLists.Rtf = sata;
+			rtxtWordLists.Rtf = global::FendeZa.Resource1.WordLists;
 			rtxtWordLists.DetectUrls = true;
 			rtxtWordLists.Enabled = true;
 			rtxtWordLists.Visible = true;
@@ -1414,8 +1410,7 @@ namespace FendeZa
 		private void btnReinforce_Click(object sender, EventArgs e)
 		{
 			ResetRtxt();
-			String sata = global::FendeZa.Resource1.ReinforceLearning;
-			rtxtReinforce.Rtf = sata;
+			rtxtReinforce.Rtf = global::FendeZa.Resource1.ReinforceLearning;
 			rtxtReinforce.DetectUrls = true;
 			rtxtReinforce.Enabled = true;
 			rtxtReinforce.Visible = true;
@@ -1425,8 +1420,7 @@ namespace FendeZa
 		private void btnSupport_Click(object sender, EventArgs e)
 		{
 			ResetRtxt();
-			String sata = global::FendeZa.Resource1.Support;
-			rtxtSupport.Rtf = sata;
+			rtxtSupport.Rtf = global::FendeZa.Resource1.Support;
 			rtxtSupport.DetectUrls = true;
 			rtxtSupport.Enabled = true;
 			rtxtSupport.Visible = true;
@@ -1460,8 +1454,7 @@ namespace FendeZa
 			}
 			else if (tabControl1.SelectedTab == tabTest)
 			{
-				String sata = global::FendeZa.Resource1.TestSpelling;
-				rtxtTestInstructions.Rtf = sata;
+				rtxtTestInstructions.Rtf = global::FendeZa.Resource1.TestSpelling;
 				this.rtxtTestInstructions.Visible = true;
 				this.lblTestWord.Visible = false;
 				this.lblTestWordIntro.Visible = false;
@@ -1519,8 +1512,7 @@ namespace FendeZa
 				this.txtWrite5.Enabled = false;
 				this.txtWrite5.Visible = false;
 				this.pbxLearnCorrect.Visible = false;
-				String sata = global::FendeZa.Resource1.LearnWords;
-				rtxtLearnInstructions.Rtf = sata;
+				rtxtLearnInstructions.Rtf = global::FendeZa.Resource1.LearnWords;
 				this.rtxtLearnInstructions.Visible = true;
 				this.btnLearnStart.Visible = true;
 				this.btnLearnQuit.Visible = true;
@@ -1536,8 +1528,7 @@ namespace FendeZa
 				{
 					c.Visible = false;
 				}
-				String sata = global::FendeZa.Resource1.CorrectWords;
-				rtxtCorrectInstructions.Rtf = sata;
+				rtxtCorrectInstructions.Rtf = global::FendeZa.Resource1.CorrectWords;
 				this.rtxtCorrectInstructions.Visible = true;
 				this.btnCorrectStart.Visible = true;
 				this.btnCorrectQuit.Visible = true;
