@@ -1148,10 +1148,7 @@ namespace FendeZa
 					{
 	    				if (treeView1.Nodes[grp.Index].Nodes[filex].Text == childtext & treeView1.Nodes[grp.Index].Nodes[filex].Parent.Text == parenttext)
 	    				{
-	    					Int32 groupx, fillex;
-	    					groupx = grp.Index;
-	    					fillex = filex;
-	    					treeView1.SelectedNode = treeView1.Nodes[groupx].Nodes[fillex];
+	    					treeView1.SelectedNode = treeView1.Nodes[grp.Index].Nodes[filex];
 	    					treeView1.HideSelection = false;
 	    					treeView1.SelectedNode.Expand();
 	    					treeView1.Focus();
